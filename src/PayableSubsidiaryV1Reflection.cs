@@ -74,9 +74,6 @@ namespace App.Grpc.Protobuf.AccountPayable.v1 {
     #endregion
 
   }
-#region Messages
-#endregion
-
 }
 
 #endregion Designer generated code
