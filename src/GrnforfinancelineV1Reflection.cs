@@ -24,8 +24,7 @@ namespace App.Grpc.Protobuf.AccountPayable.v1 {
     /// </summary>
     static GrnforfinancelineV1Reflection() {
       // The base64 text is a serialized FileDescriptorProto, the compiled form of the proto file
-      // named above. It has to match the generated service code byte for byte, so it should only
-      // change by regenerating from the proto, never by hand.
+      // named above. It should only change by regenerating from the proto, never by hand.
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CjBhcGkvYWNjb3VudHBheWFibGUvdjEvZ3JuZm9yZmluYW5jZWxpbmUtdjEu",

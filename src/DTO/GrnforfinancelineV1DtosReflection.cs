@@ -29,7 +29,7 @@ namespace App.Grpc.Protobuf.AccountPayable.v1.DTO {
     static GrnforfinancelineV1DtosReflection() {
       // The base64 text is a serialized FileDescriptorProto, split into chunks and joined with
       // string.Concat before decoding. It must stay byte-for-byte intact, since any edit changes
-      // the schema that the message classes below are bound to, or makes decoding throw.
+      // the schema that the message classes are bound to, or makes decoding throw.
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CjVhcGkvYWNjb3VudHBheWFibGUvdjEvZ3JuZm9yZmluYW5jZWxpbmUtdjEt",

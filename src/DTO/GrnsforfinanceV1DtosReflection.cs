@@ -18,7 +18,7 @@ namespace App.Grpc.Protobuf.AccountPayable.v1.DTO {
     }
     /// <summary>
     /// Assigned only by the static constructor and never changed afterwards. Every generated
-    /// message type in this namespace resolves its MessageDescriptor through this single instance.
+    /// message type of this file resolves its MessageDescriptor through this single instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
 
